@@ -34,6 +34,7 @@ public class ReceiveIMUValues : MonoBehaviour
     /// </summary>
     void Start()
     {
+        UduinoManager.Instance.OnDataReceived += ReadIMU;
         InitializeSliders();
         LoadOffsets();
     }
@@ -110,7 +111,8 @@ public class ReceiveIMUValues : MonoBehaviour
             }
             else
             {
-                transform.localRotation = Quaternion.Lerp(transform.localRotation, previousRotation, Time.deltaTime * speedFactor);
+                HandleInvalidData();
+                return;
             }
 
             // Offset is applied to the parent, so calibration and the sensor reading never

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// candidates for removal.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 		/// <summary>

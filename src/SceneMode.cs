@@ -1,0 +1,6 @@
+public enum SceneMode
+{
+  NORMAL,
+  XRAY,
+  IDLE
+}
