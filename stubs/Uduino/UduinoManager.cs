@@ -23,9 +23,9 @@ namespace Uduino
     // Lines that the board sent since the last frame are raised on the main thread.
     private void Update()
     {
-      while (board.sent.Count > 0)
+      while (board.sent.TryDequeue(out string line))
       {
-        OnDataReceived?.Invoke(board.sent.Dequeue(), board);
+        OnDataReceived?.Invoke(line, board);
       }
     }
 
