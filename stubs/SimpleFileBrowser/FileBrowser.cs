@@ -10,9 +10,7 @@ namespace SimpleFileBrowser
   {
     public enum PickMode
     {
-      Files,
-      Folders,
-      FilesAndFolders
+      Files
     }
 
     public delegate void OnSuccess(string[] paths);

@@ -274,14 +274,11 @@ namespace UnityEngine
   {
     Began,
     Moved,
-    Stationary,
-    Ended,
-    Canceled
+    Ended
   }
 
   public enum KeyCode
   {
-    None = 0,
     Space = 32,
     T = 116
   }
