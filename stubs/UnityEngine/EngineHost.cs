@@ -181,14 +181,17 @@ namespace UnityEngine
       }
       else if (target is Component c)
       {
-        if (c is Behaviour b && b.isOn)
+        if (c is Behaviour b)
         {
-          b.isOn = false;
-          Send(b, "OnDisable");
-        }
-        if (c is Behaviour { awoken: true } awake)
-        {
-          Send(awake, "OnDestroy");
+          if (b.isOn)
+          {
+            b.isOn = false;
+            Send(b, "OnDisable");
+          }
+          if (b.awoken)
+          {
+            Send(b, "OnDestroy");
+          }
         }
         c.gameObject.components.Remove(c);
       }
