@@ -24,8 +24,7 @@ public static class Program
       }
       catch (Exception e)
       {
-        Exception cause = e is TargetInvocationException ? e.InnerException : e;
-        Console.WriteLine("Exception: " + cause.GetType().Name + ": " + cause.Message);
+        Debug.LogException(e is TargetInvocationException ? e.InnerException : e);
       }
     }
   }
