@@ -102,9 +102,9 @@ public class GlobalTextureManagerWithSlicing : MonoBehaviour
 
     private void LoadSlicingMetadata()
     {
-        // Rects are in pixels with the origin at the bottom-left, so the loaded image must be at
-        // least as large as the furthest slice, for example 79 + 3565 = 3644 wide and 2266 + 106 =
-        // 2372 high.
+        // Rects are in pixels with the origin at the bottom-left, so only an image at least as large
+        // as the furthest slice, for example 79 + 3565 = 3644 wide and 2266 + 106 = 2372 high, gives
+        // every slice.
         slicingMetadata = new List<SlicingData>
     {
         new SlicingData { name = "AdizeroAtlas_English_Title", rect = new Rect(79, 2266, 3565, 106), pivot = new Vector2(0.5f, 0.5f) },
@@ -136,6 +136,11 @@ public class GlobalTextureManagerWithSlicing : MonoBehaviour
 
         foreach (var data in slicingMetadata)
         {
+            // A slice that the image does not reach is left out.
+            if (data.rect.x + data.rect.width > currentTexture.width || data.rect.y + data.rect.height > currentTexture.height)
+            {
+                continue;
+            }
             Sprite slicedSprite = Sprite.Create(currentTexture, data.rect, data.pivot, 100);
             slicedSprite.name = data.name;
             slicedSprites.Add(slicedSprite);

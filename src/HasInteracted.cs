@@ -32,11 +32,10 @@ public class HasInteracted : MonoBehaviour
   {
     // This uses the x, y and z from the previous frame, so it lags by one frame.
     ProbablyInteracted = (x > interactionThreshold || y > interactionThreshold || z > interactionThreshold);
-    // Euler angles wrap at 360, so a small turn across 0 reads as a change of nearly 360 and
-    // passes the threshold.
-    x = Mathf.Abs(Mathf.Abs(rotatingTarget.localRotation.eulerAngles.x) - Mathf.Abs(initialRelative.eulerAngles.x));
-    y = Mathf.Abs(Mathf.Abs(rotatingTarget.localRotation.eulerAngles.y) - Mathf.Abs(initialRelative.eulerAngles.y));
-    z = Mathf.Abs(Mathf.Abs(rotatingTarget.localRotation.eulerAngles.z) - Mathf.Abs(initialRelative.eulerAngles.z));
+    // Euler angles wrap at 360, so the change is taken as the shortest angle between them.
+    x = Mathf.Abs(Mathf.DeltaAngle(initialRelative.eulerAngles.x, rotatingTarget.localRotation.eulerAngles.x));
+    y = Mathf.Abs(Mathf.DeltaAngle(initialRelative.eulerAngles.y, rotatingTarget.localRotation.eulerAngles.y));
+    z = Mathf.Abs(Mathf.DeltaAngle(initialRelative.eulerAngles.z, rotatingTarget.localRotation.eulerAngles.z));
 
     debugHasInteracted = ProbablyInteracted;
   }

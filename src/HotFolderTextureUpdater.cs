@@ -13,6 +13,7 @@ public class HotFolderTextureUpdater : MonoBehaviour
     private FileSystemWatcher watcher;
     private string fullFilePath;
     private Texture2D texture;
+    private volatile bool fileChanged;
 
     void Start()
     {
@@ -52,13 +53,22 @@ public class HotFolderTextureUpdater : MonoBehaviour
         }
     }
 
+    void Update()
+    {
+        if (fileChanged)
+        {
+            fileChanged = false;
+            LoadUpdatedTexture();
+        }
+    }
+
     /// <summary>
-    /// FileSystemWatcher raises events on a worker thread, not Unity's main thread.
+    /// FileSystemWatcher raises events on a worker thread, not Unity's main thread, so the texture
+    /// is loaded in the next Update.
     /// </summary>
     public void OnFileChanged(object sender, FileSystemEventArgs e)
     {
-        // Load the new texture when the file changes
-        LoadUpdatedTexture();
+        fileChanged = true;
     }
 
     public void LoadUpdatedTexture()

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using Uduino;
@@ -145,16 +146,15 @@ public class ReceiveIMUValues : MonoBehaviour
     {
         quaternion = Quaternion.identity;
 
-        // float.TryParse uses the current culture, so a decimal comma locale can reject
-        // '.'-formatted values.
-        if (float.TryParse(values[1], out float W) &&
-            float.TryParse(values[2], out float X) &&
-            float.TryParse(values[3], out float Y) &&
-            float.TryParse(values[4], out float Z) &&
+        // The board sends '.'-formatted values, whatever the system's culture.
+        if (float.TryParse(values[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float W) &&
+            float.TryParse(values[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float X) &&
+            float.TryParse(values[3], NumberStyles.Float, CultureInfo.InvariantCulture, out float Y) &&
+            float.TryParse(values[4], NumberStyles.Float, CultureInfo.InvariantCulture, out float Z) &&
             IsValidQuaternion(W, X, Y, Z))
         {
             // Create a raw quaternion from the sensor values
-            quaternion = new Quaternion(W, Y, X, Z);
+            quaternion = new Quaternion(X, Y, Z, W);
 
             // Update fill amounts for UI
             imageWRead.fillAmount = Mathf.Clamp01(W); // Clamp W to [0, 1]

@@ -119,10 +119,9 @@ public class SceneData : MonoBehaviour
       hotSpots[i].SetAlpha(1.0f);
     }
 
-    if (CurrentSceneMode == SceneMode.NORMAL)
+    // closestToCamera is null until HotSpotMonitor's first tick and after ResetHotSpots.
+    if (CurrentSceneMode == SceneMode.NORMAL && closestToCamera != null)
     {
-      // closestToCamera is null until HotSpotMonitor's first tick and after ResetHotSpots, and
-      // this line dereferences it without a check.
       if (closestToCamera.relatedContentSprite != null && contentBoxOutput != null)
       {
         contentBoxOutput.ChangeImageTexture(closestToCamera.relatedContentSprite);
@@ -135,7 +134,7 @@ public class SceneData : MonoBehaviour
 
         if (r.Index != closestToCamera.Index)
         {
-          float d2cr = Vector3.Distance(cameraObject.transform.position, r.GetTrackedPointTransform.localPosition);
+          float d2cr = Vector3.Distance(cameraObject.transform.position, r.GetTrackedPointTransform.position);
           // Alpha rises as the camera nears the point: at a distance of 10.2 the result is 0.7, at
           // 9.5 it is 1.4 and clamps to 1, and from 10.9 on it is 0 or less, so the point is
           // hidden.
@@ -296,15 +295,14 @@ public class SceneData : MonoBehaviour
       Debug.LogError("Monitor interactions is already active.");
       return;
     }
-    StartCoroutine(InteractionMonitor());
+    StartCoroutine("InteractionMonitor");
   }
 
   public void StopInteractionMonitoring()
   {
     tickTimeStart = 0.0f;
     monitorInteractions = false;
-    // StopCoroutine by name does not stop a coroutine started from an IEnumerator, so clearing the
-    // flag is what ends the loop, on its next tick.
+    // The monitors are started by name, so StopCoroutine ends a loop that is still waiting.
     StopCoroutine("InteractionMonitor");
   }
 
@@ -350,7 +348,7 @@ public class SceneData : MonoBehaviour
       Debug.LogError("Monitor hotspots is already active.");
       return;
     }
-    StartCoroutine(HotSpotMonitor());
+    StartCoroutine("HotSpotMonitor");
   }
 
   public void StopHotSpotMonitoring()
@@ -374,7 +372,7 @@ public class SceneData : MonoBehaviour
       Debug.LogError("Idle already active.");
       return;
     }
-    StartCoroutine(IdleMonitor());
+    StartCoroutine("IdleMonitor");
   }
 
   public void StopIdleMode()

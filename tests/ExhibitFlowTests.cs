@@ -32,6 +32,12 @@ public class ExhibitFlowTests : ExhibitTest
     Assert.Equal(0.130f, Get<CanvasGroup>("HotSpot1").alpha, 3);
     Assert.Equal(0.508f, Get<CanvasGroup>("HotSpot2").alpha, 3);
     Assert.Equal(new Vector2(300, 150), Get<RectTransform>("ContentBox").sizeDelta);
+
+    // Until the monitor picks again, a reset leaves no closest hotspot to fade the others by.
+    scene.ResetHotSpots();
+    Program.Run("wait 0.1");
+    Assert.Equal(0, Count("Exception: NullReferenceException: Object reference not set to an instance of an object."));
+    Assert.Equal(1.0f, Get<CanvasGroup>("HotSpot1").alpha);
   }
 
   [Fact]
@@ -111,7 +117,15 @@ public class ExhibitFlowTests : ExhibitTest
     scene.ChangeSceneMode(SceneMode.NORMAL);
     Assert.False(interaction.ProbablyInteracted);
 
-    Turn(5.5f);
+    // Leaving NORMAL ends its monitor, so the time to trigger counts again on coming back.
+    Turn(2);
+    scene.ChangeSceneMode(SceneMode.XRAY);
+    Program.Run("wait 0.5");
+    scene.ChangeSceneMode(SceneMode.NORMAL);
+    Turn(1);
+    Assert.Equal(0, Count("event startSequence"));
+
+    Turn(4.5f);
 
     Assert.True(interaction.ProbablyInteracted);
     Assert.Equal(1, Count("event startSequence"));
@@ -140,6 +154,14 @@ public class ExhibitFlowTests : ExhibitTest
     Program.Run("wait 1");
     Assert.Equal(SceneMode.IDLE, scene.CurrentSceneMode);
     Assert.Equal(0, Count("event idleResetTriggered"));
+
+    // A jitter across zero degrees is no turn.
+    Transform model = EngineHost.Find("Model").transform;
+    model.localRotation = Quaternion.Euler(0, 0.2f, 0);
+    Program.Run("wait 0.5");
+    model.localRotation = Quaternion.Euler(0, -0.2f, 0);
+    Program.Run("wait 0.034");
+    Assert.False(Get<HasInteracted>("Model").ProbablyInteracted);
 
     Program.Run("imu r/0.92/0/0.38/0 30");
     Turn(2);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Uduino;
 using UnityEngine;
@@ -13,13 +14,22 @@ public class ImuTests : ExhibitTest
   [Fact]
   public void APacketTurnsTheModelFillsTheReadoutsAndColoursTheButtonWhite()
   {
-    Program.Run("imu r/0.92/0.1/0.38/0 60");
+    // The board's dot-formatted values are read the same under a decimal comma culture.
+    CultureInfo culture = CultureInfo.CurrentCulture;
+    CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+    try
+    {
+      Program.Run("imu r/0.92/0.1/0.38/0 60");
+    }
+    finally
+    {
+      CultureInfo.CurrentCulture = culture;
+    }
 
-    // The sensor's w, x, y, z become the rotation's x, z, y, w.
-    AssertRotation(new Quaternion(0.92f, 0.38f, 0.1f, 0), model.localRotation);
+    AssertRotation(new Quaternion(0.1f, 0.38f, 0, 0.92f), model.localRotation);
     Assert.Equal(new[] { "0.92", "0.1", "0.38", "0" }, new[] { Get<Text>("WReadout").text, Get<Text>("XReadout").text, Get<Text>("YReadout").text, Get<Text>("ZReadout").text });
     Assert.Equal(new[] { 0.92f, 0.1f, 0.38f, 0 }, new[] { Get<Image>("WBar").fillAmount, Get<Image>("XBar").fillAmount, Get<Image>("YBar").fillAmount, Get<Image>("ZBar").fillAmount });
-    Assert.Equal(model.eulerAngles.y.ToString("F2"), Get<Text>("YTransform").text);
+    Assert.Equal(model.eulerAngles.y.ToString("F2", new CultureInfo("de-DE")), Get<Text>("YTransform").text);
     Assert.Equal(Color.white, button);
   }
 
@@ -83,12 +93,12 @@ public class ImuTests : ExhibitTest
     Transform strip = EngineHost.Find("DegreeStrip").transform;
 
     // A heading of 270 degrees.
-    Program.Run("imu r/0/0/-0.70710678/0.70710678 120");
+    Program.Run("imu r/0.70710678/0/-0.70710678/0 120");
     Assert.Equal(-480, strip.position.x, 2);
 
     // A pitch of 300 degrees.
     Program.Run("set DegreeStrip useAxis VERTICAL");
-    Program.Run("imu r/-0.5/0/0/0.8660254 120");
+    Program.Run("imu r/0.8660254/-0.5/0/0 120");
     Assert.Equal(-640, strip.position.y, 2);
     Assert.Equal(-480, strip.position.x, 2);
   }

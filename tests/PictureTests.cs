@@ -50,6 +50,10 @@ public class PictureTests : ExhibitTest
     Assert.Equal(1, Count("Error: File not found at path: nothere.png"));
     Assert.Equal(1, Count("Error: Failed to load updated texture."));
     Assert.Equal(1, Count("File browser was cancelled."));
+
+    // An image smaller than the atlas gives the slices that it reaches.
+    manager.UpdateTextureFromFile(Png("small.png", 700, 2200));
+    Assert.Equal(new[] { "AdizeroAtlas_English_Lightstike", "AdizeroAtlas_English_Lightlocker" }, manager.CreateSlicedSprites().Select(s => s.name));
   }
 
   [Fact]
@@ -120,6 +124,7 @@ public class PictureTests : ExhibitTest
     while (target.sprite?.rect.width != 40 && clock.ElapsedMilliseconds < 5000)
     {
       Thread.Sleep(20);
+      Program.Run("wait 0.02");
     }
     Assert.Equal(new Rect(0, 0, 40, 20), target.sprite.rect);
   }

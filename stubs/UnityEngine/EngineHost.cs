@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Unity.VisualScripting;
 using UnityEngine.SceneManagement;
 
@@ -22,6 +23,8 @@ namespace UnityEngine
     private static bool loading;
     internal static int frameCount;
     internal static Scene activeScene;
+    // The thread that runs the scene and its frames; the engine makes textures on it alone.
+    internal static Thread mainThread;
 
     public static bool Running { get; internal set; } = true;
 
@@ -52,6 +55,7 @@ namespace UnityEngine
     // One frame of 1/60 s: Start, Update, due Invokes and coroutines, then the destructions of the frame.
     public static void Frame()
     {
+      mainThread = Thread.CurrentThread;
       frameCount++;
       Time.time = frameCount / 60f;
       Time.deltaTime = 1 / 60f;
@@ -73,7 +77,8 @@ namespace UnityEngine
           Send(call.owner, call.method);
         }
       }
-      foreach (Coroutine coroutine in coroutines.ToList())
+      // A coroutine stopped earlier in the frame does not run.
+      foreach (Coroutine coroutine in coroutines.ToList().Where(c => coroutines.Contains(c)))
       {
         coroutine.Tick();
       }
@@ -89,6 +94,7 @@ namespace UnityEngine
     // Destroys every object not kept on load, then builds the scene; Awake and OnEnable wait until the builder returns.
     internal static void LoadScene(int index)
     {
+      mainThread = Thread.CurrentThread;
       foreach (GameObject o in objects.Where(o => !o.keepOnLoad && o.transform.parent is null).ToList())
       {
         DestroyNow(o);

@@ -200,6 +200,9 @@ namespace UnityEngine
 
     public static float Clamp01(float value) => Clamp(value, 0, 1);
 
+    // The shortest difference from current to target in degrees, -180..180.
+    public static float DeltaAngle(float current, float target) => ((target - current) % 360 + 540) % 360 - 180;
+
     public static float PingPong(float t, float length)
     {
       float r = (t % (2 * length) + 2 * length) % (2 * length);

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -113,18 +114,22 @@ namespace UnityEngine
 
   public class MonoBehaviour : Behaviour
   {
-    public Coroutine StartCoroutine(IEnumerator routine)
+    public Coroutine StartCoroutine(IEnumerator routine) => StartCoroutine(routine, null);
+
+    // The method is found by name, private ones too, as the engine does.
+    public Coroutine StartCoroutine(string methodName) =>
+      StartCoroutine((IEnumerator)GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null), methodName);
+
+    private Coroutine StartCoroutine(IEnumerator routine, string methodName)
     {
-      Coroutine coroutine = new Coroutine(this, routine);
+      Coroutine coroutine = new Coroutine(this, routine, methodName);
       EngineHost.coroutines.Add(coroutine);
       coroutine.Step();
       return coroutine;
     }
 
-    // Only coroutines started by name stop here; this stand-in starts none by name.
-    public void StopCoroutine(string methodName)
-    {
-    }
+    // Stops this behaviour's coroutines that were started by that name, a waiting one at once.
+    public void StopCoroutine(string methodName) => EngineHost.coroutines.RemoveAll(c => c.owner == this && c.methodName == methodName);
 
     public void Invoke(string methodName, float time) => EngineHost.invokes.Add((this, methodName, Time.time + time));
 
@@ -133,14 +138,16 @@ namespace UnityEngine
 
   public sealed class Coroutine
   {
-    private readonly MonoBehaviour owner;
+    internal readonly MonoBehaviour owner;
+    internal readonly string methodName;
     private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
     private int resumeFrame;
     private float resumeAt;
 
-    internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+    internal Coroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
     {
       this.owner = owner;
+      this.methodName = methodName;
       stack.Push(routine);
     }
 

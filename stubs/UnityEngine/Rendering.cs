@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's cameras, pictures, materials, renderers and animators; nothing is drawn.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using StbImageSharp;
 
 namespace UnityEngine
@@ -20,6 +21,10 @@ namespace UnityEngine
   {
     public Texture2D(int width, int height)
     {
+      if (Thread.CurrentThread != EngineHost.mainThread)
+      {
+        throw new InvalidOperationException("Texture2D can only be created on the main thread.");
+      }
       this.width = width;
       this.height = height;
     }
