@@ -28,16 +28,16 @@ namespace Unity.VisualScripting.Generated.Aot
 			// by reflection at run time on platforms without code generation. If this line is
 			// removed, a graph that compares two objects can fail there even though it works in
 			// the editor.
-			var static_op25132 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced so that each generic method body is compiled
 			// for this type combination. The three-argument form covers the call with the static
 			// target slot and two operands; the null first argument matches a static operator
 			// having no instance.
-			static_op25132.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// The single-argument overload is a separate method on the invoker and needs its own
 			// compiled instantiation. Keep it beside the full call so both paths exist in the
 			// native build.
-			static_op25132.Invoke(null);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Uduino_UduinoManager_eventValueReceived_op_Implicit()
@@ -53,11 +53,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The two-parameter invoker, object in and bool out, is a different closed generic
 			// type from the comparison one. It needs its own construction here for the truth-test
 			// operator to be reachable from graphs in an ahead-of-time build.
-			var static_op25133 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The object is passed as the single operand, matching how the implicit bool
 			// conversion takes exactly one value.
-			static_op25133.Invoke(null, a);
-			static_op25133.Invoke(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Uduino_UduinoManager_eventValueReceived_op_Equality()
@@ -74,9 +74,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The type arguments here are the same as for inequality, but each stub constructs its
 			// own invoker. Changing the type arguments breaks coverage for whichever operator
 			// graphs reflect on.
-			var static_op25134 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25134.Invoke(null, a, b);
-			static_op25134.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_Uduino_UduinoManager_eventValueReceived_op_Inequality()
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25135 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25135.Invoke(null, a, b);
-			static_op25135.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Implicit()
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25136 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25136.Invoke(null, a);
-			static_op25136.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality()
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25137 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25137.Invoke(null, a, b);
-			static_op25137.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality()
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25138 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25138.Invoke(null, a, b);
-			static_op25138.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Implicit()
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25139 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25139.Invoke(null, a);
-			static_op25139.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality()
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25140 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25140.Invoke(null, a, b);
-			static_op25140.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality()
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25141 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25141.Invoke(null, a, b);
-			static_op25141.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Implicit()
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25142 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25142.Invoke(null, a);
-			static_op25142.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality()
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25143 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25143.Invoke(null, a, b);
-			static_op25143.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Inequality()
@@ -194,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25144 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25144.Invoke(null, a, b);
-			static_op25144.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This stub and those below it use UnityEngine.Object operands regardless of the type
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25145 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25145.Invoke(null, a);
-			static_op25145.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Equality()
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25146 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25146.Invoke(null, a, b);
-			static_op25146.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxCurve_op_Inequality()
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25147 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25147.Invoke(null, a, b);
-			static_op25147.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Implicit()
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25148 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25148.Invoke(null, a);
-			static_op25148.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Equality()
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25149 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25149.Invoke(null, a, b);
-			static_op25149.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_ParticleSystem_MinMaxGradient_op_Inequality()
@@ -269,9 +269,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25150 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25150.Invoke(null, a, b);
-			static_op25150.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Implicit()
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25151 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25151.Invoke(null, a);
-			static_op25151.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Equality()
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25152 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25152.Invoke(null, a, b);
-			static_op25152.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Quaternion_op_Inequality()
@@ -304,9 +304,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25153 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25153.Invoke(null, a, b);
-			static_op25153.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Method names must stay unique within the partial class. The numeric suffix on each local
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25154 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25154.Invoke(null, a);
-			static_op25154.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_DiffusionProfileSettings_op_Equality()
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25155 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25155.Invoke(null, a, b);
-			static_op25155.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_DiffusionProfileSettings_op_Inequality()
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25156 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25156.Invoke(null, a, b);
-			static_op25156.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettings_op_Implicit()
@@ -354,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25157 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25157.Invoke(null, a);
-			static_op25157.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettings_op_Equality()
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25158 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25158.Invoke(null, a, b);
-			static_op25158.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettings_op_Inequality()
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25159 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25159.Invoke(null, a, b);
-			static_op25159.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettingsOverrideMask_op_Implicit()
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25160 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25160.Invoke(null, a);
-			static_op25160.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettingsOverrideMask_op_Equality()
@@ -401,9 +401,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25161 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25161.Invoke(null, a, b);
-			static_op25161.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_FrameSettingsOverrideMask_op_Inequality()
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25162 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25162.Invoke(null, a, b);
-			static_op25162.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_HDRPDefaultVolumeProfileSettings_op_Implicit()
@@ -424,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25163 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25163.Invoke(null, a);
-			static_op25163.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_HDRPDefaultVolumeProfileSettings_op_Equality()
@@ -436,9 +436,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25164 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25164.Invoke(null, a, b);
-			static_op25164.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_HDRPDefaultVolumeProfileSettings_op_Inequality()
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25165.Invoke(null, a, b);
-			static_op25165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_LookDevVolumeProfileSettings_op_Implicit()
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25166 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25166.Invoke(null, a);
-			static_op25166.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_LookDevVolumeProfileSettings_op_Equality()
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25167 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25167.Invoke(null, a, b);
-			static_op25167.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_LookDevVolumeProfileSettings_op_Inequality()
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25168 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25168.Invoke(null, a, b);
-			static_op25168.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_RenderingLayerMask_op_Implicit()
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25169 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25169.Invoke(null, a);
-			static_op25169.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_RenderingLayerMask_op_Equality()
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25170 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25170.Invoke(null, a, b);
-			static_op25170.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_HighDefinition_RenderingLayerMask_op_Inequality()
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25171 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25171.Invoke(null, a, b);
-			static_op25171.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The same three operators are kept for each listed rendering type. Deleting one stub is
@@ -534,9 +534,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25172 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25172.Invoke(null, a);
-			static_op25172.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IDefaultVolumeProfileAsset_op_Equality()
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25173 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25173.Invoke(null, a, b);
-			static_op25173.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IDefaultVolumeProfileAsset_op_Inequality()
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25174 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25174.Invoke(null, a, b);
-			static_op25174.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IDefaultVolumeProfileSettings_op_Implicit()
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25175 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25175.Invoke(null, a);
-			static_op25175.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IDefaultVolumeProfileSettings_op_Equality()
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25176 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25176.Invoke(null, a, b);
-			static_op25176.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IDefaultVolumeProfileSettings_op_Inequality()
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25177 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25177.Invoke(null, a, b);
-			static_op25177.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IncludeAdditionalRPAssets_op_Implicit()
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = (bool)a;
 
-			var static_op25178 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			static_op25178.Invoke(null, a);
-			static_op25178.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IncludeAdditionalRPAssets_op_Equality()
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a == b;
 
-			var static_op25179 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25179.Invoke(null, a, b);
-			static_op25179.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Rendering_IncludeAdditionalRPAssets_op_Inequality()
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			_ = a != b;
 
-			var static_op25180 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			static_op25180.Invoke(null, a, b);
-			static_op25180.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This cast goes through UnityEngine.Object's implicit bool conversion, which is false
             // for null and for destroyed objects. A plain null comparison would reference a
             // different operator and would not keep this conversion.
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             // Null is passed to the constructor because the stub only needs the closed type
             // StaticFunctionInvoker<UnityEngine.Object, bool> and its members compiled. The type
             // arguments mirror the conversion: one UnityEngine.Object in, bool out.
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == checks the underlying engine object, so a destroyed object
             // compares equal to null. Casting either operand to object would bind to reference
             // equality and leave this overload unreferenced.
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             // The three type arguments match the operator's shape: two UnityEngine.Object inputs
             // and a bool result. Any other combination would keep a different instantiation
             // instead of this one.
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // != on UnityEngine.Object is declared separately from ==, and only a direct use of !=
             // references it.
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             // This is the same closed invoker type as in the equality stub. Each stub stays
             // self-contained so that it can be removed without affecting the others.
             var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operand is still typed UnityEngine.Object, whatever the method name says. The
             // conversion it keeps is the one on that type.
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker3.Invoke(null, arg0);
             invoker3.Invoke(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker4.Invoke(null, arg0, arg1);
             invoker4.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker5.Invoke(null, arg0, arg1);
             invoker5.Invoke(null);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker6.Invoke(null, arg0);
             invoker6.Invoke(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker7.Invoke(null, arg0, arg1);
             invoker7.Invoke(null);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker8.Invoke(null, arg0, arg1);
             invoker8.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker9.Invoke(null, arg0);
             invoker9.Invoke(null);
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker10.Invoke(null, arg0, arg1);
             invoker10.Invoke(null);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker11.Invoke(null, arg0, arg1);
             invoker11.Invoke(null);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker12.Invoke(null, arg0);
             invoker12.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker13.Invoke(null, arg0, arg1);
             invoker13.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker14.Invoke(null, arg0, arg1);
             invoker14.Invoke(null);
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker15.Invoke(null, arg0);
             invoker15.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker16.Invoke(null, arg0, arg1);
             invoker16.Invoke(null);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker17.Invoke(null, arg0, arg1);
             invoker17.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker18.Invoke(null, arg0);
             invoker18.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker19.Invoke(null, arg0, arg1);
             invoker19.Invoke(null);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker20.Invoke(null, arg0, arg1);
             invoker20.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             // The invoker locals are numbered across the whole class. The number only keeps each
             // name distinct, and the type is what gets kept.
             var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker22.Invoke(null, arg0, arg1);
             invoker22.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker23.Invoke(null, arg0, arg1);
             invoker23.Invoke(null);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker24.Invoke(null, arg0);
             invoker24.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker25.Invoke(null, arg0, arg1);
             invoker25.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker26.Invoke(null, arg0, arg1);
             invoker26.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker27.Invoke(null, arg0);
             invoker27.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker28.Invoke(null, arg0, arg1);
             invoker28.Invoke(null);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker29.Invoke(null, arg0, arg1);
             invoker29.Invoke(null);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker30.Invoke(null, arg0);
             invoker30.Invoke(null);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker31.Invoke(null, arg0, arg1);
             invoker31.Invoke(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker32.Invoke(null, arg0, arg1);
             invoker32.Invoke(null);
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker33.Invoke(null, arg0);
             invoker33.Invoke(null);
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker34.Invoke(null, arg0, arg1);
             invoker34.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker35.Invoke(null, arg0, arg1);
             invoker35.Invoke(null);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker36.Invoke(null, arg0);
             invoker36.Invoke(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker37.Invoke(null, arg0, arg1);
             invoker37.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker38.Invoke(null, arg0, arg1);
             invoker38.Invoke(null);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker39.Invoke(null, arg0);
             invoker39.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker40.Invoke(null, arg0, arg1);
             invoker40.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker41.Invoke(null, arg0, arg1);
             invoker41.Invoke(null);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker42.Invoke(null, arg0);
             invoker42.Invoke(null);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker43.Invoke(null, arg0, arg1);
             invoker43.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker44.Invoke(null, arg0, arg1);
             invoker44.Invoke(null);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker45.Invoke(null, arg0);
             invoker45.Invoke(null);
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker46.Invoke(null, arg0, arg1);
             invoker46.Invoke(null);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var o10000 = arg0 != arg1;
+            var result = arg0 != arg1;
             var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker47.Invoke(null, arg0, arg1);
             invoker47.Invoke(null);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // A null or destroyed object converts to false here, exactly as in the other stubs,
             // since the operand type is the same.
-            var o00001 = (bool)arg0;
+            var result = (bool)arg0;
             var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker48.Invoke(null, arg0);
             invoker48.Invoke(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // As in the other equality stubs, a destroyed object compares equal to null under this
             // operator.
-            var o10000 = arg0 == arg1;
+            var result = arg0 == arg1;
             var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker49.Invoke(null, arg0, arg1);
             invoker49.Invoke(null);

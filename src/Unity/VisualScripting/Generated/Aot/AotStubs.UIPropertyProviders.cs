@@ -30,15 +30,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // generate this two-operand, bool-returning instantiation. Under IL2CPP, an
             // instantiation first built by reflection at run time has no compiled code. Changing
             // any type argument changes which instantiation is kept.
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
             // This call passes the target and both operands, which references the fully typed call
             // path of this instantiation.
-            enumerable.Invoke(null, unityEngineUIAnimationTriggersInstance, value);
+            invoker.Invoke(null, unityEngineUIAnimationTriggersInstance, value);
 
             // This call passes only the target argument, so that call shape is compiled for this
             // instantiation as well.
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -57,11 +57,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the same instantiation as the equality stub, because both operators take two
             // objects and return bool.
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, unityEngineUIAnimationTriggersInstance, obj);
+            invoker.Invoke(null, unityEngineUIAnimationTriggersInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -87,14 +87,14 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // There is only one operand type, because the truth test takes a single object and
             // returns bool.
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
             // This call passes the target and the single operand, which references the typed call
             // path.
-            enumerable.Invoke(null, buttonClickedEventInstance);
+            invoker.Invoke(null, buttonClickedEventInstance);
 
             // This call passes only the target argument, so that call shape is kept too.
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -108,11 +108,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = buttonClickedEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, buttonClickedEventInstance, value);
+            invoker.Invoke(null, buttonClickedEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -126,11 +126,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = buttonClickedEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, buttonClickedEventInstance, obj);
+            invoker.Invoke(null, buttonClickedEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -152,11 +152,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = colorBlockInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, colorBlockInstance);
+            invoker.Invoke(null, colorBlockInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -170,11 +170,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = colorBlockInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, colorBlockInstance, value);
+            invoker.Invoke(null, colorBlockInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -188,11 +188,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = colorBlockInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, colorBlockInstance, obj);
+            invoker.Invoke(null, colorBlockInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -213,11 +213,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = dropdownEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, dropdownEventInstance);
+            invoker.Invoke(null, dropdownEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -231,11 +231,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = dropdownEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, dropdownEventInstance, value);
+            invoker.Invoke(null, dropdownEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -249,11 +249,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = dropdownEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, dropdownEventInstance, obj);
+            invoker.Invoke(null, dropdownEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -274,11 +274,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = optionDataListInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, optionDataListInstance);
+            invoker.Invoke(null, optionDataListInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -292,11 +292,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = optionDataListInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, optionDataListInstance, value);
+            invoker.Invoke(null, optionDataListInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = optionDataListInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, optionDataListInstance, obj);
+            invoker.Invoke(null, optionDataListInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -335,11 +335,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = fontDataInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, fontDataInstance);
+            invoker.Invoke(null, fontDataInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -353,11 +353,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = fontDataInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, fontDataInstance, value);
+            invoker.Invoke(null, fontDataInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,11 +371,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = fontDataInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, fontDataInstance, obj);
+            invoker.Invoke(null, fontDataInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -396,11 +396,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = endEditEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, endEditEventInstance);
+            invoker.Invoke(null, endEditEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -414,11 +414,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = endEditEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, endEditEventInstance, value);
+            invoker.Invoke(null, endEditEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -432,11 +432,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = endEditEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, endEditEventInstance, obj);
+            invoker.Invoke(null, endEditEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -457,11 +457,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = onChangeEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, onChangeEventInstance);
+            invoker.Invoke(null, onChangeEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -475,11 +475,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = onChangeEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, onChangeEventInstance, value);
+            invoker.Invoke(null, onChangeEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -493,11 +493,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = onChangeEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, onChangeEventInstance, obj);
+            invoker.Invoke(null, onChangeEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -518,11 +518,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = submitEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, submitEventInstance);
+            invoker.Invoke(null, submitEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -536,11 +536,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = submitEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, submitEventInstance, value);
+            invoker.Invoke(null, submitEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -554,11 +554,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = submitEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, submitEventInstance, obj);
+            invoker.Invoke(null, submitEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -579,11 +579,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = cullStateChangedEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, cullStateChangedEventInstance);
+            invoker.Invoke(null, cullStateChangedEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -597,11 +597,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = cullStateChangedEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, cullStateChangedEventInstance, value);
+            invoker.Invoke(null, cullStateChangedEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -615,11 +615,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = cullStateChangedEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, cullStateChangedEventInstance, obj);
+            invoker.Invoke(null, cullStateChangedEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -640,11 +640,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = navigationInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, navigationInstance);
+            invoker.Invoke(null, navigationInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -658,11 +658,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = navigationInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, navigationInstance, value);
+            invoker.Invoke(null, navigationInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -676,11 +676,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = navigationInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, navigationInstance, obj);
+            invoker.Invoke(null, navigationInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -701,11 +701,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollEventInstance);
+            invoker.Invoke(null, scrollEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -719,11 +719,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollEventInstance, value);
+            invoker.Invoke(null, scrollEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -737,11 +737,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollEventInstance, obj);
+            invoker.Invoke(null, scrollEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -762,11 +762,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollRectEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollRectEventInstance);
+            invoker.Invoke(null, scrollRectEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -780,11 +780,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollRectEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollRectEventInstance, value);
+            invoker.Invoke(null, scrollRectEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -798,11 +798,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = scrollRectEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, scrollRectEventInstance, obj);
+            invoker.Invoke(null, scrollRectEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -823,11 +823,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = sliderEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, sliderEventInstance);
+            invoker.Invoke(null, sliderEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -841,11 +841,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = sliderEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, sliderEventInstance, value);
+            invoker.Invoke(null, sliderEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -859,11 +859,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = sliderEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, sliderEventInstance, obj);
+            invoker.Invoke(null, sliderEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -884,11 +884,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = spriteStateInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, spriteStateInstance);
+            invoker.Invoke(null, spriteStateInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -902,11 +902,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = spriteStateInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, spriteStateInstance, value);
+            invoker.Invoke(null, spriteStateInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -920,11 +920,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = spriteStateInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, spriteStateInstance, obj);
+            invoker.Invoke(null, spriteStateInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -945,11 +945,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = toggleEventInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, toggleEventInstance);
+            invoker.Invoke(null, toggleEventInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -963,11 +963,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = toggleEventInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, toggleEventInstance, value);
+            invoker.Invoke(null, toggleEventInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -981,11 +981,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = toggleEventInstance != obj;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, toggleEventInstance, obj);
+            invoker.Invoke(null, toggleEventInstance, obj);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
@@ -1007,11 +1007,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = exposedPropertyInstance ? true : false;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, exposedPropertyInstance);
+            invoker.Invoke(null, exposedPropertyInstance);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -1026,11 +1026,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = exposedPropertyInstance == value;
 
-            var enumerable = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
-            enumerable.Invoke(null, exposedPropertyInstance, value);
+            invoker.Invoke(null, exposedPropertyInstance, value);
 
-            enumerable.Invoke(null);
+            invoker.Invoke(null);
         }
 
 #pragma warning restore 141, 219
