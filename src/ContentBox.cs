@@ -10,9 +10,9 @@ public class ContentBox : MonoBehaviour
     imageRoot = GetComponent<Image>();
   }
 
-  public void ChangeImageTexture(Sprite tex)
+  public void ChangeImageTexture(Sprite sprite)
   {
-    imageRoot.sprite = tex;
+    imageRoot.sprite = sprite;
     // The image resizes to each new sprite's pixel size.
     imageRoot.SetNativeSize();
   }

@@ -55,7 +55,7 @@ public class GlobalSlicerHotspotupdater : MonoBehaviour
         }
     }
 
-    private void UpdateHotSpotSprites(Texture2D newTexture, System.Collections.Generic.List<Sprite> slicedSprites)
+    private void UpdateHotSpotSprites(Texture2D newTexture, List<Sprite> slicedSprites)
     {
         if (sceneData == null || sceneData.hotSpots == null)
         {

@@ -5,14 +5,14 @@ public class PostProcessFader : MonoBehaviour
 {
   public Volume volumeA;
   public Volume volumeB;
-  private float v;
+  private float weight;
 
   private void Update()
   {
     // Time / 2 makes the weight sweep 0 to 1 in 2 s and back in 2 s; the two weights always add up
     // to 1.
-    v = Mathf.PingPong(Time.time / 2.0f, 1.0f);
-    volumeA.weight = v;
-    volumeB.weight = 1.0f - v;
+    weight = Mathf.PingPong(Time.time / 2.0f, 1.0f);
+    volumeA.weight = weight;
+    volumeB.weight = 1.0f - weight;
   }
 }

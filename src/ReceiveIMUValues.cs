@@ -70,13 +70,15 @@ public class ReceiveIMUValues : MonoBehaviour
         SliderX.minValue = SliderY.minValue = SliderZ.minValue = -180;
         SliderX.maxValue = SliderY.maxValue = SliderZ.maxValue = 180;
 
+        // The offset is copied first: from the second call on, setting a value fires the listeners
+        // added before, and UpdateRotation rereads all three sliders into rotationOffset.
         Vector3 offset = rotationOffset;
         SliderX.value = offset.x;
         SliderY.value = offset.y;
         SliderZ.value = offset.z;
 
-        // Setting value above does not fire these listeners, since they are added afterwards; the
-        // text readout therefore stays unchanged until a slider moves.
+        // On the first call, setting value above does not fire these listeners, since they are
+        // added afterwards.
         SliderX.onValueChanged.AddListener(_ => UpdateRotation());
         SliderY.onValueChanged.AddListener(_ => UpdateRotation());
         SliderZ.onValueChanged.AddListener(_ => UpdateRotation());
@@ -133,7 +135,7 @@ public class ReceiveIMUValues : MonoBehaviour
                 navStarVersion = "Navstar1";
             }
 
-            cailbrationButton.image.color = UnityEngine.Color.white;
+            cailbrationButton.image.color = Color.white;
 
         }
         else
@@ -187,7 +189,7 @@ public class ReceiveIMUValues : MonoBehaviour
     private void HandleInvalidData()
     {
         Debug.LogWarning("Invalid IMU data received.");
-        cailbrationButton.image.color = UnityEngine.Color.red;
+        cailbrationButton.image.color = Color.red;
 
         // Maintain the previous valid rotation
         transform.localRotation = Quaternion.Lerp(transform.localRotation, previousRotation, Time.deltaTime * speedFactor);

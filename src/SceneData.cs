@@ -129,21 +129,21 @@ public class SceneData : MonoBehaviour
       
       for (int i = 0; i < hotSpots.Length; i++)
       {
-        HotSpot r = hotSpots[i];
+        HotSpot hotSpot = hotSpots[i];
         
 
-        if (r.Index != closestToCamera.Index)
+        if (hotSpot.Index != closestToCamera.Index)
         {
-          float d2cr = Vector3.Distance(cameraObject.transform.position, r.GetTrackedPointTransform.position);
+          float distanceToCamera = Vector3.Distance(cameraObject.transform.position, hotSpot.GetTrackedPointTransform.position);
           // Alpha rises as the camera nears the point: at a distance of 10.2 the result is 0.7, at
           // 9.5 it is 1.4 and clamps to 1, and from 10.9 on it is 0 or less, so the point is
           // hidden.
-          float result = maxPointDistance - d2cr + 0.7f;
-          r.SetAlpha(Mathf.Clamp(result, 0.0f, 1.0f));
+          float result = maxPointDistance - distanceToCamera + 0.7f;
+          hotSpot.SetAlpha(Mathf.Clamp(result, 0.0f, 1.0f));
         }
         else
         {
-          r.SetAlpha(1.0f);
+          hotSpot.SetAlpha(1.0f);
         }
       }
     }
